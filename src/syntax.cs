@@ -7,4 +7,7 @@ public class syntax: com.sap.bi.et.BExCommon.FormulaParser.Parser {
 	/// </summary>
 	public syntax(com.sap.bi.et.BExCommon.FormulaParser.Symbols syms, com.sap.bi.et.BExCommon.FormulaParser.ErrorHandler erh): base(syms, new tokens(erh)) {}
 }
+public class yysyntax: com.sap.bi.et.BExCommon.FormulaParser.Symbols {
+	public yysyntax() { levels = ["+-", "*/"]; }
+}
 }

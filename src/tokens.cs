@@ -8,4 +8,7 @@ public class tokens: com.sap.bi.et.BExCommon.FormulaParser.Lexer {
 	public tokens(com.sap.bi.et.BExCommon.FormulaParser.ErrorHandler eh): base(new yytokens(eh)) {}
 	public tokens(com.sap.bi.et.BExCommon.FormulaParser.Tokens tks): base(tks) {}
 }
+public class yytokens: com.sap.bi.et.BExCommon.FormulaParser.Tokens {
+	public yytokens(com.sap.bi.et.BExCommon.FormulaParser.ErrorHandler eh) { erh = eh; pattern = new(@"[\w.]+|\S"); }
+}
 }
